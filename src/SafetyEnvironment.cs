@@ -27,7 +27,7 @@ namespace Lanrovel.PlcDesigner.SafetyParameterList.Contracts
 
                 // The directory is only described, not created or checked, so callers must test
                 // Exists before using it.
-                return new DirectoryInfo(Path.Combine(path, "SafetyEditor"));
+                return new DirectoryInfo(Path.Combine(path, "SafetyParameterEditor"));
             }
         }
     }

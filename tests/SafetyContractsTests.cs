@@ -17,7 +17,7 @@ namespace Lanrovel.PlcDesigner.SafetyParameterList.Contracts.Tests
             var directory = SafetyEnvironment.SafetyParameterEditorDirectory;
             var assemblyFolder = Path.GetDirectoryName(typeof(SafetyEnvironment).Assembly.Location);
 
-            Assert.Equal(Path.Combine(assemblyFolder, "SafetyEditor"), directory.FullName);
+            Assert.Equal(Path.Combine(assemblyFolder, "SafetyParameterEditor"), directory.FullName);
             Assert.False(directory.Exists);
         }
 
@@ -34,7 +34,7 @@ namespace Lanrovel.PlcDesigner.SafetyParameterList.Contracts.Tests
             var property = assembly.GetType(typeof(SafetyEnvironment).FullName).GetProperty("SafetyParameterEditorDirectory");
             var directory = (DirectoryInfo)property.GetValue(null);
 
-            Assert.Equal(Path.Combine(folder, "SafetyEditor"), directory.FullName);
+            Assert.Equal(Path.Combine(folder, "SafetyParameterEditor"), directory.FullName);
         }
 
         [Fact]
